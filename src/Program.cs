@@ -7,8 +7,7 @@ namespace OBRINO
 	static class Program
 	{
 		/// <summary>
-		/// Opens OrderPTR for one order. Each argument "Name=value" sets the form's property of that
-		/// name, and iConStr2 comes from the connection string of that name in App.config.
+		/// Runs the order screen for the order given on the command line.
 		/// </summary>
 		[STAThread]
 		static void Main(string[] args)
@@ -18,6 +17,10 @@ namespace OBRINO
 			Application.Run(Open(args));
 		}
 
+		/// <summary>
+		/// Opens OrderPTR for one order. Each argument "Name=value" sets the form's property of that
+		/// name, and iConStr2 comes from the connection string of that name in App.config.
+		/// </summary>
 		public static OrderPTR Open(string[] args)
 		{
 			OrderPTR orderPTR = new OrderPTR();
