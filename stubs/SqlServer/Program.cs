@@ -334,7 +334,8 @@ namespace SqlServer
 		}
 
 		/// <summary>
-		/// Reads one parameter value with its type info: integers and strings.
+		/// Reads one parameter value with its type info: integers and strings, the types in which
+		/// SqlClient sends them.
 		/// </summary>
 		private static object ReadValue(byte[] message, ref int position)
 		{
@@ -349,22 +350,6 @@ namespace SqlServer
 					position += 2 + length;
 
 					return length == 0 ? null : (object)ReadInteger(message, position - length, length);
-
-				case 0x30:
-					position += 1;
-					return (long)message[position - 1];
-
-				case 0x34:
-					position += 2;
-					return ReadInteger(message, position - 2, 2);
-
-				case 0x38:
-					position += 4;
-					return ReadInteger(message, position - 4, 4);
-
-				case 0x7F:
-					position += 8;
-					return ReadInteger(message, position - 8, 8);
 
 				case NVARCHARTYPE:
 				case 0xEF:
