@@ -77,7 +77,8 @@ namespace OBRINO
 
 		/// <summary>
 		/// Twenty report lines of five texts each: product name, unit, quantity, unit price and
-		/// line total. Row n feeds report parameters LT(n+1)A to LT(n+1)E.
+		/// line total. Row n feeds report parameters LT(n+1)A to LT(n+1)E. Items past the twentieth
+		/// reach only the grid.
 		/// </summary>
 		private string[,] vLDetails = new string[20, 5];
 
@@ -333,6 +334,8 @@ namespace OBRINO
 			// from Width and Height at Load time, so a later resize keeps the old outline.
 			base.Region = new Region(graphicsPath);
 
+			graphicsPath.Dispose();
+
 			// The original text is kept so that a failed format leaves the label exactly as it
 			// was.
 			string text = Lb_OrderPhone.Text;
@@ -392,8 +395,9 @@ namespace OBRINO
 
 		/// <summary>
 		/// Reads the order's items with the highest id first, so the first row fetched fills
-		/// vLDetails row 0 and report line LT01. Each item fills one grid row and one vLDetails
-		/// row. After the loop, a marker text goes into column 0 of the row after the last item.
+		/// vLDetails row 0 and report line LT01. Each item fills one grid row, and each of the first
+		/// twenty also fills one vLDetails row. After the loop, a marker text goes into column 0 of
+		/// the row after the last item, when the table has one left.
 		/// </summary>
 		private void CALL_ITEMS_DATA(int oid)
 		{
@@ -438,11 +442,17 @@ namespace OBRINO
 
 						dataGridViewRow.Cells["Product_name"].Value = text;
 
-						vLDetails[num2, 0] = text;
+						if (num2 < 20)
+						{
+							vLDetails[num2, 0] = text;
+						}
 
 						string text2 = CALL_PRODUCT_UNITstr(Convert.ToInt32(sqlDataReader["Product_id"]));
 
-						vLDetails[num2, 1] = text2;
+						if (num2 < 20)
+						{
+							vLDetails[num2, 1] = text2;
+						}
 
 						int num5 = Convert.ToInt32(sqlDataReader["Quantity"]);
 
@@ -450,30 +460,42 @@ namespace OBRINO
 
 						num3 += num5;
 
-						vLDetails[num2, 2] = num5.ToString("N0");
+						if (num2 < 20)
+						{
+							vLDetails[num2, 2] = num5.ToString("N0");
+						}
 
 						int num6 = Convert.ToInt32(sqlDataReader["Unit_price"]);
 
 						dataGridViewRow.Cells["Unit_price"].Value = num6.ToString("N0");
 
-						vLDetails[num2, 3] = num6.ToString("N0");
+						if (num2 < 20)
+						{
+							vLDetails[num2, 3] = num6.ToString("N0");
+						}
 
 						num4 += num5 * num6;
 
 						// The line total is quantity times unit price. For example, 3 × 1500 gives
 						// 4500, shown as "4,500" under a culture whose group separator is a comma.
-						vLDetails[num2, 4] = (num5 * num6).ToString("N0");
+						if (num2 < 20)
+						{
+							vLDetails[num2, 4] = (num5 * num6).ToString("N0");
+						}
 
-						// num2 is the next free vLDetails row, advanced only after all five cells
-						// of the current row are written.
+						// num2 is the next free vLDetails row while below 20, advanced only after
+						// all five cells of the current row are written.
 						num2++;
 					}
 				}
 
 				// Marks the end of the list in the row just after the last item, or in row 0 when
 				// the order has no items, so the marker appears on the report line that follows
-				// the items.
-				vLDetails[num2, 0] = "☆☆☆  이 하 여 백  ☆☆☆";
+				// the items. Twenty or more items leave no row for it.
+				if (num2 < 20)
+				{
+					vLDetails[num2, 0] = "☆☆☆  이 하 여 백  ☆☆☆";
+				}
 			}
 		}
 

@@ -211,6 +211,28 @@ namespace OBRINO.Tests
 		}
 
 		[Fact]
+		public void OrderOfTwentyOrMoreItemsFillsEveryLineWithoutTheEndMarkerAndTheGridHoldsEveryItem()
+		{
+			for (int i = 1; i <= 41; i++)
+			{
+				database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 800 + i, i <= 20 ? 801 : 802, 999, i, 10);
+			}
+
+			Dictionary<string, string> shown = Shown(Show(database.ConnectionString, "OrderNo=801"));
+
+			Assert.Equal(new[] { "20", "1" }, new[] { shown["LT01C"], shown["LT20C"] });
+			Assert.DoesNotContain(Marker, shown.Values);
+			Assert.Equal(20, Items(form));
+			form.Dispose();
+
+			shown = Shown(Show(database.ConnectionString, "OrderNo=802"));
+
+			Assert.Equal(new[] { "41", "22" }, new[] { shown["LT01C"], shown["LT20C"] });
+			Assert.DoesNotContain(Marker, shown.Values);
+			Assert.Equal(21, Items(form));
+		}
+
+		[Fact]
 		public void ItemOfAMissingProductHasABlankNameAndUnit()
 		{
 			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 701, 701, 999, 4, 250);
