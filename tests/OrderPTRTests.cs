@@ -67,6 +67,11 @@ namespace OBRINO.Tests
 			return Find<DataGridView>(form, "dataGridView2").Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow);
 		}
 
+		private void AddItem(int id, int order, int product, int quantity, int unitPrice)
+		{
+			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", id, order, product, quantity, unitPrice);
+		}
+
 		private static void Raise(Control control, string method, EventArgs e)
 		{
 			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
@@ -185,10 +190,10 @@ namespace OBRINO.Tests
 		{
 			database.Execute("INSERT INTO MProduct (id, Title, Unit) VALUES (@p0, @p1, @p2)", 11, "복사용지", "박스");
 			database.Execute("INSERT INTO MProduct (id, Title, Unit) VALUES (@p0, @p1, @p2)", 12, "볼펜", "자루");
-			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 101, 501, 11, 3, 1500);
-			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 103, 501, 12, 1200, 700);
-			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 102, 501, 12, 2, 600);
-			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 104, 502, 11, 9, 9);
+			AddItem(101, 501, 11, 3, 1500);
+			AddItem(103, 501, 12, 1200, 700);
+			AddItem(102, 501, 12, 2, 600);
+			AddItem(104, 502, 11, 9, 9);
 
 			Dictionary<string, string> shown = Shown(Show(database.ConnectionString, "OrderNo=501"));
 
@@ -215,7 +220,7 @@ namespace OBRINO.Tests
 		{
 			for (int i = 1; i <= 41; i++)
 			{
-				database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 800 + i, i <= 20 ? 801 : 802, 999, i, 10);
+				AddItem(800 + i, i <= 20 ? 801 : 802, 999, i, 10);
 			}
 
 			Dictionary<string, string> shown = Shown(Show(database.ConnectionString, "OrderNo=801"));
@@ -235,7 +240,7 @@ namespace OBRINO.Tests
 		[Fact]
 		public void ItemOfAMissingProductHasABlankNameAndUnit()
 		{
-			database.Execute("INSERT INTO order_items (id, Order_id, Product_id, Quantity, Unit_price) VALUES (@p0, @p1, @p2, @p3, @p4)", 701, 701, 999, 4, 250);
+			AddItem(701, 701, 999, 4, 250);
 
 			Dictionary<string, string> shown = Shown(Show(database.ConnectionString, "OrderNo=701"));
 
