@@ -633,25 +633,25 @@ namespace OBRINO
 
 			// Each matched parameter's DefaultValue.Values is cleared before the new text is
 			// added, so it ends up holding exactly one value.
-			foreach (GrapeCity.ActiveReports.PageReportModel.ReportParameter item in (System.Collections.CollectionBase)pageReport.Report.ReportParameters)
+			foreach (GrapeCity.ActiveReports.PageReportModel.ReportParameter item in pageReport.Report.ReportParameters)
 			{
 				if (item.Name == "TA01")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderDate.Text);
 				}
 
 				if (item.Name == "TA02")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderNo.Text);
 				}
 
 				if (item.Name == "TA03")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					// TA03 always gets the fixed text "1/1", whatever the number of items.
 					item.DefaultValue.Values.Add("1/1");
@@ -659,7 +659,7 @@ namespace OBRINO
 
 				if (item.Name == "TA04")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					// TA04 gets a fixed literal instead of a value from the order.
 					item.DefaultValue.Values.Add("홍길동");
@@ -667,56 +667,56 @@ namespace OBRINO
 
 				if (item.Name == "TB01")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderAddress.Text);
 				}
 
 				if (item.Name == "TB02")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderName.Text);
 				}
 
 				if (item.Name == "TB03")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderPhone.Text);
 				}
 
 				if (item.Name == "BT01A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_OrderRequest.Text);
 				}
 
 				if (item.Name == "BT01B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_RealMoney.Text);
 				}
 
 				if (item.Name == "BT01C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_Vat.Text);
 				}
 
 				if (item.Name == "BT01D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_Amount.Text);
 				}
 
 				if (item.Name == "TC01")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					// Joins the amount and AmountKor. For example, Lb_Amount "55,000" and
 					// Lb_AmountKor "X" give "55,000 (X)".
@@ -725,7 +725,7 @@ namespace OBRINO
 
 				if (item.Name == "PayMoth")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(Lb_PayMethod.Text);
 				}
@@ -735,35 +735,35 @@ namespace OBRINO
 				// price, line total).
 				if (item.Name == "LT01A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[0, 0]);
 				}
 
 				if (item.Name == "LT01B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[0, 1]);
 				}
 
 				if (item.Name == "LT01C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[0, 2]);
 				}
 
 				if (item.Name == "LT01D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[0, 3]);
 				}
 
 				if (item.Name == "LT01E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[0, 4]);
 				}
@@ -771,315 +771,315 @@ namespace OBRINO
 				// LT02 takes row 1, the second item fetched.
 				if (item.Name == "LT02A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[1, 0]);
 				}
 
 				if (item.Name == "LT02B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[1, 1]);
 				}
 
 				if (item.Name == "LT02C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[1, 2]);
 				}
 
 				if (item.Name == "LT02D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[1, 3]);
 				}
 
 				if (item.Name == "LT02E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[1, 4]);
 				}
 
 				if (item.Name == "LT03A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[2, 0]);
 				}
 
 				if (item.Name == "LT03B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[2, 1]);
 				}
 
 				if (item.Name == "LT03C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[2, 2]);
 				}
 
 				if (item.Name == "LT03D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[2, 3]);
 				}
 
 				if (item.Name == "LT03E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[2, 4]);
 				}
 
 				if (item.Name == "LT04A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[3, 0]);
 				}
 
 				if (item.Name == "LT04B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[3, 1]);
 				}
 
 				if (item.Name == "LT04C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[3, 2]);
 				}
 
 				if (item.Name == "LT04D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[3, 3]);
 				}
 
 				if (item.Name == "LT04E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[3, 4]);
 				}
 
 				if (item.Name == "LT05A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[4, 0]);
 				}
 
 				if (item.Name == "LT05B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[4, 1]);
 				}
 
 				if (item.Name == "LT05C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[4, 2]);
 				}
 
 				if (item.Name == "LT05D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[4, 3]);
 				}
 
 				if (item.Name == "LT05E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[4, 4]);
 				}
 
 				if (item.Name == "LT06A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[5, 0]);
 				}
 
 				if (item.Name == "LT06B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[5, 1]);
 				}
 
 				if (item.Name == "LT06C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[5, 2]);
 				}
 
 				if (item.Name == "LT06D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[5, 3]);
 				}
 
 				if (item.Name == "LT06E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[5, 4]);
 				}
 
 				if (item.Name == "LT07A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[6, 0]);
 				}
 
 				if (item.Name == "LT07B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[6, 1]);
 				}
 
 				if (item.Name == "LT07C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[6, 2]);
 				}
 
 				if (item.Name == "LT07D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[6, 3]);
 				}
 
 				if (item.Name == "LT07E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[6, 4]);
 				}
 
 				if (item.Name == "LT08A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[7, 0]);
 				}
 
 				if (item.Name == "LT08B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[7, 1]);
 				}
 
 				if (item.Name == "LT08C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[7, 2]);
 				}
 
 				if (item.Name == "LT08D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[7, 3]);
 				}
 
 				if (item.Name == "LT08E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[7, 4]);
 				}
 
 				if (item.Name == "LT09A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[8, 0]);
 				}
 
 				if (item.Name == "LT09B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[8, 1]);
 				}
 
 				if (item.Name == "LT09C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[8, 2]);
 				}
 
 				if (item.Name == "LT09D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[8, 3]);
 				}
 
 				if (item.Name == "LT09E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[8, 4]);
 				}
 
 				if (item.Name == "LT10A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[9, 0]);
 				}
 
 				if (item.Name == "LT10B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[9, 1]);
 				}
 
 				if (item.Name == "LT10C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[9, 2]);
 				}
 
 				if (item.Name == "LT10D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[9, 3]);
 				}
 
 				if (item.Name == "LT10E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[9, 4]);
 				}
@@ -1088,315 +1088,315 @@ namespace OBRINO
 				// with ten items shows the end marker on LT11A.
 				if (item.Name == "LT11A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[10, 0]);
 				}
 
 				if (item.Name == "LT11B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[10, 1]);
 				}
 
 				if (item.Name == "LT11C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[10, 2]);
 				}
 
 				if (item.Name == "LT11D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[10, 3]);
 				}
 
 				if (item.Name == "LT11E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[10, 4]);
 				}
 
 				if (item.Name == "LT12A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[11, 0]);
 				}
 
 				if (item.Name == "LT12B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[11, 1]);
 				}
 
 				if (item.Name == "LT12C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[11, 2]);
 				}
 
 				if (item.Name == "LT12D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[11, 3]);
 				}
 
 				if (item.Name == "LT12E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[11, 4]);
 				}
 
 				if (item.Name == "LT13A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[12, 0]);
 				}
 
 				if (item.Name == "LT13B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[12, 1]);
 				}
 
 				if (item.Name == "LT13C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[12, 2]);
 				}
 
 				if (item.Name == "LT13D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[12, 3]);
 				}
 
 				if (item.Name == "LT13E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[12, 4]);
 				}
 
 				if (item.Name == "LT14A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[13, 0]);
 				}
 
 				if (item.Name == "LT14B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[13, 1]);
 				}
 
 				if (item.Name == "LT14C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[13, 2]);
 				}
 
 				if (item.Name == "LT14D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[13, 3]);
 				}
 
 				if (item.Name == "LT14E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[13, 4]);
 				}
 
 				if (item.Name == "LT15A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[14, 0]);
 				}
 
 				if (item.Name == "LT15B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[14, 1]);
 				}
 
 				if (item.Name == "LT15C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[14, 2]);
 				}
 
 				if (item.Name == "LT15D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[14, 3]);
 				}
 
 				if (item.Name == "LT15E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[14, 4]);
 				}
 
 				if (item.Name == "LT16A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[15, 0]);
 				}
 
 				if (item.Name == "LT16B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[15, 1]);
 				}
 
 				if (item.Name == "LT16C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[15, 2]);
 				}
 
 				if (item.Name == "LT16D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[15, 3]);
 				}
 
 				if (item.Name == "LT16E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[15, 4]);
 				}
 
 				if (item.Name == "LT17A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[16, 0]);
 				}
 
 				if (item.Name == "LT17B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[16, 1]);
 				}
 
 				if (item.Name == "LT17C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[16, 2]);
 				}
 
 				if (item.Name == "LT17D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[16, 3]);
 				}
 
 				if (item.Name == "LT17E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[16, 4]);
 				}
 
 				if (item.Name == "LT18A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[17, 0]);
 				}
 
 				if (item.Name == "LT18B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[17, 1]);
 				}
 
 				if (item.Name == "LT18C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[17, 2]);
 				}
 
 				if (item.Name == "LT18D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[17, 3]);
 				}
 
 				if (item.Name == "LT18E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[17, 4]);
 				}
 
 				if (item.Name == "LT19A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[18, 0]);
 				}
 
 				if (item.Name == "LT19B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[18, 1]);
 				}
 
 				if (item.Name == "LT19C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[18, 2]);
 				}
 
 				if (item.Name == "LT19D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[18, 3]);
 				}
 
 				if (item.Name == "LT19E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[18, 4]);
 				}
@@ -1405,35 +1405,35 @@ namespace OBRINO
 				// can reach the report.
 				if (item.Name == "LT20A")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[19, 0]);
 				}
 
 				if (item.Name == "LT20B")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[19, 1]);
 				}
 
 				if (item.Name == "LT20C")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[19, 2]);
 				}
 
 				if (item.Name == "LT20D")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[19, 3]);
 				}
 
 				if (item.Name == "LT20E")
 				{
-					((System.Collections.CollectionBase)item.DefaultValue.Values).Clear();
+					item.DefaultValue.Values.Clear();
 
 					item.DefaultValue.Values.Add(vLDetails[19, 4]);
 				}
