@@ -54,10 +54,6 @@ namespace OBRINO
 		/// </summary>
 		private const int CS_DROPSHADOW = 131072;
 
-		/// <summary>
-		/// Same value as the case 133 in WndProc, which matches on the number rather than this
-		/// name, so the two must stay equal.
-		/// </summary>
 		private const int WM_NCPAINT = 133;
 
 		private const int WM_ACTIVATEAPP = 28;
@@ -116,7 +112,7 @@ namespace OBRINO
 
 				if (!m_aeroEnabled)
 				{
-					createParams.ClassStyle |= 131072;
+					createParams.ClassStyle |= CS_DROPSHADOW;
 				}
 
 				return createParams;
@@ -151,7 +147,7 @@ namespace OBRINO
 		{
 			switch (m.Msg)
 			{
-				case 133:
+				case WM_NCPAINT:
 
 					if (m_aeroEnabled)
 					{
