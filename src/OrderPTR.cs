@@ -153,9 +153,9 @@ namespace OBRINO
 					{
 						// Passed by reference with size 4, the byte size of an int, as the native
 						// call expects a pointer and a length.
-						var v2 = 2;
+						int attrValue = 2;
 
-						DwmSetWindowAttribute(this.Handle, 2, ref v2, 4);
+						DwmSetWindowAttribute(this.Handle, 2, ref attrValue, 4);
 
 						// Margins in pixels: 1 on the left and 4 on the other three sides.
 						Margins pMarInset = new Margins
