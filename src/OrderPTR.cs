@@ -305,26 +305,21 @@ namespace OBRINO
 		{
 			GraphicsPath graphicsPath = new GraphicsPath();
 
-			float num = 0.012f;
-			float num2 = 0.017f;
-			float num3 = 0.02f;
-			float num4 = 0.022f;
-
 			// Corner sizes scale with the form width. At the designed width of 860 they truncate
 			// to 10 (top-left), 14 (top-right), 17 (bottom-left) and 18 (bottom-right) pixels.
-			int num5 = (int)((float)Width * num);
-			int num6 = (int)((float)Width * num2);
-			int num7 = (int)((float)Width * num3);
-			int num8 = (int)((float)Width * num4);
+			int topLeft = (int)(Width * 0.012f);
+			int topRight = (int)(Width * 0.017f);
+			int bottomLeft = (int)(Width * 0.02f);
+			int bottomRight = (int)(Width * 0.022f);
 
 			// Each arc is a quarter of an ellipse inside a square of the given size, so the corner
 			// radius is half that size. The arcs go clockwise from the top-left; consecutive arcs
 			// are joined by straight edges, and CloseAllFigures closes the last one back to the
 			// first.
-			graphicsPath.AddArc(0, 0, num5, num5, 180f, 90f);
-			graphicsPath.AddArc(Width - num6, 0, num6, num6, 270f, 90f);
-			graphicsPath.AddArc(Width - num8, Height - num8, num8, num8, 0f, 90f);
-			graphicsPath.AddArc(0, Height - num7, num7, num7, 90f, 90f);
+			graphicsPath.AddArc(0, 0, topLeft, topLeft, 180f, 90f);
+			graphicsPath.AddArc(Width - topRight, 0, topRight, topRight, 270f, 90f);
+			graphicsPath.AddArc(Width - bottomRight, Height - bottomRight, bottomRight, bottomRight, 0f, 90f);
+			graphicsPath.AddArc(0, Height - bottomLeft, bottomLeft, bottomLeft, 90f, 90f);
 			graphicsPath.CloseAllFigures();
 			// The Region clips both painting and mouse input to the rounded shape. It is built
 			// from Width and Height at Load time, so a later resize keeps the old outline.
