@@ -350,13 +350,9 @@ namespace OBRINO
 				}
 			}
 
-			string str = Lb_OrderNo.Text;
-
-			int oid = 0;
-
 			// The designer's default label text "0" also parses, so an order number never set by
 			// the caller queries order 0.
-			if (int.TryParse(str, out oid))
+			if (int.TryParse(Lb_OrderNo.Text, out int oid))
 			{
 				dataGridView2.Rows.Clear();
 
