@@ -388,10 +388,10 @@ namespace OBRINO
 		/// </summary>
 		private void CALL_ITEMS_DATA(int oid)
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
+			int itemCount = 0;
+			int row = 0;
+			int totalQuantity = 0;
+			int totalAmount = 0;
 
 			// The order id is sent as a SQL parameter instead of being placed in the query text.
 			string cmdText = "SELECT * FROM order_items WHERE Order_id = @OrderID ORDER BY id DESC";
@@ -408,7 +408,7 @@ namespace OBRINO
 				{
 					while (sqlDataReader.Read())
 					{
-						num++;
+						itemCount++;
 
 						// Rows.Add() returns the new row's index. Its cells are then addressed by
 						// column name, so these names must match the Name values of the grid
@@ -425,63 +425,63 @@ namespace OBRINO
 
 						// Each product lookup opens its own connection, so the reader still open
 						// on this connection is undisturbed; every item costs two extra queries.
-						string text = CALL_PRODUCT_NAME(Convert.ToInt32(sqlDataReader["Product_id"]));
+						string productName = CALL_PRODUCT_NAME(Convert.ToInt32(sqlDataReader["Product_id"]));
 
-						dataGridViewRow.Cells["Product_name"].Value = text;
+						dataGridViewRow.Cells["Product_name"].Value = productName;
 
-						if (num2 < 20)
+						if (row < 20)
 						{
-							vLDetails[num2, 0] = text;
+							vLDetails[row, 0] = productName;
 						}
 
-						string text2 = CALL_PRODUCT_UNITstr(Convert.ToInt32(sqlDataReader["Product_id"]));
+						string unit = CALL_PRODUCT_UNITstr(Convert.ToInt32(sqlDataReader["Product_id"]));
 
-						if (num2 < 20)
+						if (row < 20)
 						{
-							vLDetails[num2, 1] = text2;
+							vLDetails[row, 1] = unit;
 						}
 
-						int num5 = Convert.ToInt32(sqlDataReader["Quantity"]);
+						int quantity = Convert.ToInt32(sqlDataReader["Quantity"]);
 
-						dataGridViewRow.Cells["Quantity"].Value = num5.ToString("N0");
+						dataGridViewRow.Cells["Quantity"].Value = quantity.ToString("N0");
 
-						num3 += num5;
+						totalQuantity += quantity;
 
-						if (num2 < 20)
+						if (row < 20)
 						{
-							vLDetails[num2, 2] = num5.ToString("N0");
+							vLDetails[row, 2] = quantity.ToString("N0");
 						}
 
-						int num6 = Convert.ToInt32(sqlDataReader["Unit_price"]);
+						int unitPrice = Convert.ToInt32(sqlDataReader["Unit_price"]);
 
-						dataGridViewRow.Cells["Unit_price"].Value = num6.ToString("N0");
+						dataGridViewRow.Cells["Unit_price"].Value = unitPrice.ToString("N0");
 
-						if (num2 < 20)
+						if (row < 20)
 						{
-							vLDetails[num2, 3] = num6.ToString("N0");
+							vLDetails[row, 3] = unitPrice.ToString("N0");
 						}
 
-						num4 += num5 * num6;
+						totalAmount += quantity * unitPrice;
 
 						// The line total is quantity times unit price. For example, 3 × 1500 gives
 						// 4500, shown as "4,500" under a culture whose group separator is a comma.
-						if (num2 < 20)
+						if (row < 20)
 						{
-							vLDetails[num2, 4] = (num5 * num6).ToString("N0");
+							vLDetails[row, 4] = (quantity * unitPrice).ToString("N0");
 						}
 
-						// num2 is the next free vLDetails row while below 20, advanced only after
+						// row is the next free vLDetails row while below 20, advanced only after
 						// all five cells of the current row are written.
-						num2++;
+						row++;
 					}
 				}
 
 				// Marks the end of the list in the row just after the last item, or in row 0 when
 				// the order has no items, so the marker appears on the report line that follows
 				// the items. Twenty or more items leave no row for it.
-				if (num2 < 20)
+				if (row < 20)
 				{
-					vLDetails[num2, 0] = "☆☆☆  이 하 여 백  ☆☆☆";
+					vLDetails[row, 0] = "☆☆☆  이 하 여 백  ☆☆☆";
 				}
 			}
 		}
