@@ -429,17 +429,7 @@ namespace OBRINO
 
 						dataGridViewRow.Cells["Product_name"].Value = productName;
 
-						if (row < 20)
-						{
-							vLDetails[row, 0] = productName;
-						}
-
 						string unit = CALL_PRODUCT_UNITstr(Convert.ToInt32(sqlDataReader["Product_id"]));
-
-						if (row < 20)
-						{
-							vLDetails[row, 1] = unit;
-						}
 
 						int quantity = Convert.ToInt32(sqlDataReader["Quantity"]);
 
@@ -447,26 +437,25 @@ namespace OBRINO
 
 						totalQuantity += quantity;
 
-						if (row < 20)
-						{
-							vLDetails[row, 2] = quantity.ToString("N0");
-						}
-
 						int unitPrice = Convert.ToInt32(sqlDataReader["Unit_price"]);
 
 						dataGridViewRow.Cells["Unit_price"].Value = unitPrice.ToString("N0");
 
-						if (row < 20)
-						{
-							vLDetails[row, 3] = unitPrice.ToString("N0");
-						}
-
 						totalAmount += quantity * unitPrice;
 
+						// Only the first twenty items fill a vLDetails row.
 						// The line total is quantity times unit price. For example, 3 × 1500 gives
 						// 4500, shown as "4,500" under a culture whose group separator is a comma.
 						if (row < 20)
 						{
+							vLDetails[row, 0] = productName;
+
+							vLDetails[row, 1] = unit;
+
+							vLDetails[row, 2] = quantity.ToString("N0");
+
+							vLDetails[row, 3] = unitPrice.ToString("N0");
+
 							vLDetails[row, 4] = (quantity * unitPrice).ToString("N0");
 						}
 
